@@ -66,8 +66,7 @@ namespace LordeRix
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
                 sequenceOutputFN = saveFileDialog.FileName;
-                // The comparison is case-sensitive: "a.TXT" becomes "a.TXT.txt".
-                if (!Path.GetExtension(sequenceOutputFN).Equals(".txt"))
+                if (!Path.GetExtension(sequenceOutputFN).Equals(".txt", StringComparison.OrdinalIgnoreCase))
                     sequenceOutputFN += ".txt";
                 textBox_outputFN.Text = sequenceOutputFN;
             }
