@@ -28,7 +28,7 @@ namespace LordeRix
         /// </summary>
         private void InitializeComponent()
         {
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.textBox_imageSequence = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.button_ClearList = new System.Windows.Forms.Button();
             this.button_StartConversion = new System.Windows.Forms.Button();
@@ -51,15 +51,15 @@ namespace LordeRix
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
             // 
-            // textBox1
+            // textBox_imageSequence
             // 
-            this.textBox1.Location = new System.Drawing.Point(12, 110);
-            this.textBox1.MaxLength = 3276700;
-            this.textBox1.Multiline = true;
-            this.textBox1.Name = "textBox1";
-            this.textBox1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.textBox1.Size = new System.Drawing.Size(201, 317);
-            this.textBox1.TabIndex = 0;
+            this.textBox_imageSequence.Location = new System.Drawing.Point(12, 110);
+            this.textBox_imageSequence.MaxLength = 3276700;
+            this.textBox_imageSequence.Multiline = true;
+            this.textBox_imageSequence.Name = "textBox_imageSequence";
+            this.textBox_imageSequence.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.textBox_imageSequence.Size = new System.Drawing.Size(201, 317);
+            this.textBox_imageSequence.TabIndex = 0;
             // 
             // label1
             // 
@@ -289,7 +289,7 @@ namespace LordeRix
             this.Controls.Add(this.button_StartConversion);
             this.Controls.Add(this.button_ClearList);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.textBox1);
+            this.Controls.Add(this.textBox_imageSequence);
             this.Name = "Form_ImageSequence";
             this.Text = "ImageSequence";
             this.groupBox1.ResumeLayout(false);
@@ -301,7 +301,7 @@ namespace LordeRix
 
         #endregion
 
-        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox textBox_imageSequence;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Button button_ClearList;
         private System.Windows.Forms.Button button_StartConversion;

@@ -48,7 +48,7 @@ namespace LordeRix
 
         private void button_ClearList_Click(object sender, EventArgs e)
         {
-            textBox1.Clear();
+            textBox_imageSequence.Clear();
         }
 
         private void button_selectOutputFile_Click(object sender, EventArgs e)
@@ -99,12 +99,12 @@ namespace LordeRix
 
             // Lines that don't parse (blank lines, headers, text) are skipped without notice, so
             // the list can be shorter than the pasted line count.
-            for (int i = 0; i < textBox1.Lines.Length; i++)
+            for (int i = 0; i < textBox_imageSequence.Lines.Length; i++)
             {
                 // Commas become dots so either decimal separator parses under the invariant
                 // culture. "12,6" gives 12.6, which rounds to 13. Because NumberStyles.Any allows
                 // thousands separators, "1,000" becomes "1.000" and yields 1.
-                if (Double.TryParse(textBox1.Lines[i].Replace(",", "."),
+                if (Double.TryParse(textBox_imageSequence.Lines[i].Replace(",", "."),
                                     NumberStyles.Any,
                                     CultureInfo.InvariantCulture,
                                     out double dblVal))

@@ -59,7 +59,7 @@ namespace LordeRix.Tests
             imageSequence.logFN = "<not found>";
             imageSequence.sequenceOutputFN = Path.Combine(folder, "out.txt");
             settings?.Invoke(imageSequence);
-            imageSequence.Controls["textBox1"].Text = pasted;
+            imageSequence.Controls["textBox_imageSequence"].Text = pasted;
             messageBoxCaption = null;
             // A message box runs its own loop, in which this timer closes it.
             using (Timer timer = new Timer { Interval = 100 })
